@@ -1,0 +1,6 @@
+namespace GenericTypeMapper
+{
+    public interface IMappable
+    {
+    }
+}
