@@ -14,13 +14,12 @@ namespace GenericTypeMapper
 
         private TypeB map ( TypeA input )
         {
-            var output = new TypeB
+            return new TypeB
             {
                 StringX = input.StringA,
                 intY = input.IntB,
                 StringZ = input.GuidC.ToString ()
             };
-            return output;
         }
     }
 }
